@@ -1,5 +1,6 @@
 using System;
 using NUnit.Framework;
+using EditDistanceLibrary;
  
 namespace Tests1
 {

@@ -1,0 +1,10 @@
+namespace ConsoleApplication1
+{
+    /// <summary>
+    /// Where the program sends its result.
+    /// </summary>
+    public interface IPrint
+    {
+        void Print(string str);
+    }
+}
