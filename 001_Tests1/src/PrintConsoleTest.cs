@@ -7,17 +7,17 @@ namespace Tests1
     /// </summary>
     class PrintConsoleTest: IPrint
     {
-        private string temp;
+        private string data;
         public void Print(string str)
         {
             // Overwrites any earlier text, so only the last call is kept.
-            temp = str;
+            data = str;
         }
 
         public string getData()
         {
             // Returns null if Print was never called.
-            return temp;
+            return data;
         }
     }
 }
